@@ -1445,7 +1445,7 @@ namespace TX_Text_Control_Words.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar To Accent Callout 1.
+        ///   Looks up a localized string similar to Accent Callout 1.
         /// </summary>
         internal static string TOOLTIP_SHAPE_AccentCallout1 {
             get {
@@ -1454,7 +1454,7 @@ namespace TX_Text_Control_Words.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar To Accent Callout 2.
+        ///   Looks up a localized string similar to Accent Callout 2.
         /// </summary>
         internal static string TOOLTIP_SHAPE_AccentCallout2 {
             get {
@@ -1463,7 +1463,7 @@ namespace TX_Text_Control_Words.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar To Accent Callout 3.
+        ///   Looks up a localized string similar to Accent Callout 3.
         /// </summary>
         internal static string TOOLTIP_SHAPE_AccentCallout3 {
             get {
